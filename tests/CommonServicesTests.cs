@@ -20,7 +20,7 @@ namespace Jalbetor.Tests
         [Fact]
         public void RegisterCharsetRoundTripsSlovakText()
         {
-            string text = "Kŕdeľ ďatľov učí koňa žrať kôru. ÁÄČĎÉÍĹĽŇÓÔŔŠŤÚÝŽ";
+            string text = "Žltý kôň: áäčďéíĺľňóôŕšťúýž ÁÄČĎÉÍĹĽŇÓÔŔŠŤÚÝŽ";
             byte[] bytes = CommonServices.ToByteArray(text);
             Assert.Equal(0xA0, CommonServices.ToByteArray("á")[0]);
             Assert.Equal(text, CommonServices.ByteToString(bytes));
