@@ -80,6 +80,7 @@ namespace Jalbetor
             // handler does not catch it.
             p.StartInfo.FileName = Application.StartupPath + @"\WinEcrConf.exe"; 
             p.Start();
+            p.Dispose();
         }
     }
 }
