@@ -649,7 +649,7 @@ namespace Jalbetor
             // no branch, so the result is 0.
             if (byte1 == 0)  //prvni num v hex je nula
             {
-                return (long)byte2;
+                return byte2;
             }
             else if (byte1 > 0 && byte2 == 0) //v prvním je nejaká konverze ,v druhém je 0, tak se vynulují záznamy poslední
             {
@@ -675,7 +675,7 @@ namespace Jalbetor
                 + String.Format("{0:X2}", data[6]) + String.Format("{0:X2}", data[5]) + String.Format("{0:X2}", data[4]), NumberStyles.AllowHexSpecifier);
             if (byte1 == 0)  //prvni num v hex je nula
             {
-                return (double)byte2;
+                return byte2;
             }
             else if (byte1 > 0 && byte2 == 0) //v prvním je nejaká konverze ,v druhém je 0, tak se vynulují záznamy poslední
             {
